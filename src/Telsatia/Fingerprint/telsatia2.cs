@@ -211,15 +211,4 @@ namespace Com.Telsatia.Hsm {
 
 	} // Com.Telsatia.Hsm.IHSMDevice
 
-	[Register ("com/telsatia/hsm/HSMDeviceSpec", "", "Com.Telsatia.Hsm.IHSMDeviceSpecInvoker")]
-	public interface IHSMDeviceSpec : IDeviceSpec {
-
-		/// <summary>
-		/// "()[I" returns the algorithms as an int array.
-		/// </summary>
-		[Register ("getAlgorithms", "()[I", "GetGetAlgorithmsHandler:Com.Telsatia.Hsm.IHSMDeviceSpecInvoker, mideLor")]
-		int[] GetAlgorithms ();
-
-	} // Com.Telsatia.Hsm.IHSMDeviceSpec
-
 }

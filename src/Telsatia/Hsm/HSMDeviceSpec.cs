@@ -6,9 +6,12 @@ namespace Com.Telsatia.Hsm {
 	// <summary>
 	// A marker interface that must be implemented by all HSMDeviceSpecs for each device type. 
 	// </summary>
-	[Register ("com/telsatia/hsm/HSMDeviceSpec", DoNotGenerateAcw=true)]
+	[Register ("com/telsatia/hsm/HSMDeviceSpec", "", "Com.Telsatia.Hsm.IHSMDeviceSpecInvoker")]
 	public partial interface IHSMDeviceSpec : global::Com.Telsatia.IDeviceSpec, global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telsatia.hsm']/interface[@name='HSMDeviceSpec']/method[@name='getAlgorithms' and count(parameter)=0]"
+		/// <summary>
+		/// "()[I" returns the algorithms as an int array.
+		/// </summary>
 		[Register ("getAlgorithms", "()[I", "GetGetAlgorithmsHandler:Com.Telsatia.Hsm.IHSMDeviceSpecInvoker, mideLor")]
 		[return: global::Android.Runtime.GeneratedEnum]
 		int[] GetAlgorithms ();

@@ -12,6 +12,11 @@ namespace Com.Telsatia.Led
 	[Register("com/telsatia/led/LEDDevice", "", "Com.Telsatia.Led.ILEDDeviceInvoker")]
 	public interface ILEDDevice : IDisposable, IDevice, IJavaObject
 	{
+		/// <summary>
+		/// The third Register argument names a static Get*Handler method in ILEDDeviceInvoker,
+		/// looked up by that string. Renaming either side breaks the binding of Java calls to
+		/// managed implementations.
+		/// </summary>
 		int LogicalID
 		{
 			[Register("getLogicalID", "()I", "GetGetLogicalIDHandler:Com.Telsatia.Led.ILEDDeviceInvoker, mideLor")]
@@ -44,6 +49,10 @@ namespace Com.Telsatia.Led
 		[Register("open", "(I)V", "GetOpen_IHandler:Com.Telsatia.Led.ILEDDeviceInvoker, mideLor")]
 		void Open(int p0);
 
+		/// <summary>
+		/// The overloads differ only by JNI signature, so (BJJI)V, (JJ)V and (JJI)V are three
+		/// separate Java methods. Each keeps its own cached ID and handler.
+		/// </summary>
 		[Register("startBlink", "(BJJI)V", "GetStartBlink_BJJIHandler:Com.Telsatia.Led.ILEDDeviceInvoker, mideLor")]
 		void StartBlink(sbyte p0, long p1, long p2, int p3);
 

@@ -3,50 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Telsatia.Led {
-	public interface ILEDDevice : IDevice {
-		/// <summary>
-		/// The third Register argument names a static Get*Handler method in ILEDDeviceInvoker,
-		/// looked up by that string. Renaming either side breaks the binding of Java calls to
-		/// managed implementations.
-		/// </summary>
-		[global::Android.Runtime.Register("getLogicalID", "()I", "GetGetLogicalIDHandler")]
-		int LogicalID { get; }
-
-		[global::Android.Runtime.Register("getStatus", "()I", "GetGetStatusHandler")]
-		int Status { get; }
-
-		[global::Android.Runtime.Register("blink", "(BJJI)V", "GetBlink_BJJIHandler")]
-		void Blink(sbyte p0, long p1, long p2, int p3);
-
-		[global::Android.Runtime.Register("blink", "(JJI)V", "GetBlink_JJIHandler")]
-		void Blink(long p0, long p1, int p2);
-
-		[global::Android.Runtime.Register("cancelBlink", "()V", "GetCancelBlinkHandler")]
-		void CancelBlink();
-
-		[global::Android.Runtime.Register("open", "(I)V", "GetOpen_IHandler")]
-		void Open(int p0);
-
-		/// <summary>
-		/// The overloads differ only by JNI signature, so (BJJI)V, (JJ)V and (JJI)V are three
-		/// separate Java methods. Each keeps its own cached ID and handler.
-		/// </summary>
-		[global::Android.Runtime.Register("startBlink", "(BJJI)V", "GetStartBlink_BJJIHandler")]
-		void StartBlink(sbyte p0, long p1, long p2, int p3);
-
-		[global::Android.Runtime.Register("startBlink", "(JJ)V", "GetStartBlink_JJHandler")]
-		void StartBlink(long p0, long p1);
-
-		[global::Android.Runtime.Register("startBlink", "(JJI)V", "GetStartBlink_JJIHandler")]
-		void StartBlink(long p0, long p1, int p2);
-
-		[global::Android.Runtime.Register("turnOff", "()V", "GetTurnOffHandler")]
-		void TurnOff();
-
-		[global::Android.Runtime.Register("turnOn", "()V", "GetTurnOnHandler")]
-		void TurnOn();
-	}
-
 	[global::Android.Runtime.Register("com/telsatia/led/LEDDevice", DoNotGenerateAcw=true)]
 	internal class ILEDDeviceInvoker : global::Java.Lang.Object, ILEDDevice {
 

@@ -45,29 +45,6 @@ namespace Com.Telsatia.Led {
 		internal LEDDeviceSpec () {}
 	}
 
-	public interface ILEDDeviceSpec : IDeviceSpec {
-
-		[global::Android.Runtime.Register("getCounts", "()I", "GetGetCountsHandler")]
-		int Counts { get; }
-
-
-		[global::Android.Runtime.Register("canQuickBlink", "(I)Z", "GetCanQuickBlink_IHandler")]
-		bool CanQuickBlink(int p0);
-
-
-		[global::Android.Runtime.Register("canSlowBlink", "(I)Z", "GetCanSlowBlink_IHandler")]
-		bool CanSlowBlink(int p0);
-
-
-		/// <summary>
-		/// The Java byte[] arrives as a C# byte[]. Values 1 to 16, the range of the colour
-		/// constants, read the same either way, but a Java byte of -1 would read as 255.
-		/// </summary>
-		[global::Android.Runtime.Register("getColors", "(I)[B", "GetGetColors_IHandler")]
-		byte[] GetColors(int p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/telsatia/led/LEDDeviceSpec", DoNotGenerateAcw=true)]
 	internal class ILEDDeviceSpecInvoker : global::Java.Lang.Object, ILEDDeviceSpec {
 

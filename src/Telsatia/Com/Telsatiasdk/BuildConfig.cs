@@ -72,7 +72,7 @@ namespace Telsatia.Com.Telsatiasdk
         internal BuildConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public BuildConfig ()
+        public unsafe BuildConfig ()
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object exists, so it must not be created

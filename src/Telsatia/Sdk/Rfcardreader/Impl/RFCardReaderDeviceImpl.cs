@@ -137,7 +137,7 @@ namespace Com.Telsatia.Sdk.Rfcardreader.Impl
 		}
 
 		[Register(".ctor", "()V", "")]
-		protected RFCardReaderDeviceImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe RFCardReaderDeviceImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the peer was already bound to an existing Java object, for
 			// example one created from the Java side. Creating a second Java instance here would

@@ -1,0 +1,24 @@
+// The short example: the host's part first (the app's context), then the binding used as an app uses it.
+using System;
+using Com.Telsatia;
+
+class Program {
+	static void Main ()
+	{
+		// The host's part: Android hands the app its context.
+		var context = Android.App.Application.Context;
+
+		// The app's part, through the binding.
+		var terminal = POSTerminal.GetInstance (context);
+		ITerminalSpec spec = terminal.TerminalSpec;
+		Console.WriteLine ($"Manufacturer:     {spec.Manufacturer}");
+		Console.WriteLine ($"Model:            {spec.Model}");
+		Console.WriteLine ($"Serial number:    {spec.SerialNumber}");
+		Console.WriteLine ($"Unique code:      {spec.UniqueCode}");
+		Console.WriteLine ($"Hardware version: {spec.HardwareVersion}");
+		Console.WriteLine ($"OS version:       {spec.OSVersion}");
+		Console.WriteLine ($"API level:        {spec.APILevel}");
+		Console.WriteLine ($"Flash ID:         {spec.FLashID}");
+		Console.WriteLine ($"Module version:   {spec.ModuleVersion}");
+	}
+}

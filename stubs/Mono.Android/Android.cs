@@ -1,0 +1,106 @@
+// Stand-in for the Android and javax types the binding names, with only the members the binding, the example and the SDK stand-in use.
+using System;
+using Android.Runtime;
+using JavaVm;
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object {
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.Context {
+		static Android.Content.Context context;
+
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>The app's context; the host makes it once per process.</summary>
+		public static Android.Content.Context Context {
+			get {
+				if (context == null)
+					context = Java.Lang.Object.GetObject<Android.Content.Context> (Vm.NewRef (new android.app.Application ()), JniHandleOwnership.TransferLocalRef);
+				return context;
+			}
+		}
+	}
+
+	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
+	public class ActivityManager : Java.Lang.Object {
+		protected ActivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Util {
+	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
+	public class SparseArray : Java.Lang.Object {
+		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Graphics.Drawables {
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : Java.Lang.Object {
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : Java.Lang.Object {
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/IInterface", "", "")]
+	public interface IInterface : IJavaObject {
+		[Register ("asBinder", "()Landroid/os/IBinder;", "")]
+		IBinder AsBinder ();
+	}
+
+	[Register ("android/os/IBinder", "", "")]
+	public interface IBinder : IJavaObject {
+	}
+
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public class Binder : Java.Lang.Object, IBinder {
+		public Binder () {}
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object {
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Javax.Security.Auth.X500 {
+	[Register ("javax/security/auth/x500/X500Principal", DoNotGenerateAcw = true)]
+	public sealed class X500Principal : Java.Lang.Object {
+		internal X500Principal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+// The Java side of the Android classes above, run by the VM stand-in.
+namespace android.content {
+	[JavaClass]
+	public class Context {
+		public virtual string getPackageName () => "com.example.app";
+	}
+}
+
+namespace android.app {
+	[JavaClass]
+	public class Application : android.content.Context {
+	}
+}
