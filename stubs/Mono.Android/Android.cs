@@ -104,3 +104,41 @@ namespace android.app {
 	public class Application : android.content.Context {
 	}
 }
+
+namespace android.util {
+	[JavaClass]
+	public class SparseArray {
+		readonly System.Collections.Generic.Dictionary<int, object> items = new System.Collections.Generic.Dictionary<int, object> ();
+
+		public object get (int key)
+		{
+			lock (items)
+				return items.TryGetValue (key, out var v) ? v : null;
+		}
+
+		public void put (int key, object value)
+		{
+			lock (items)
+				items [key] = value;
+		}
+	}
+}
+
+namespace java.lang {
+	[JavaClass]
+	public class Thread {
+		public virtual void run () {}
+
+		/// <summary>Runs run() on a new thread; an exception it throws is reported, as Java's default handler does.</summary>
+		public void start ()
+		{
+			new System.Threading.Thread (() => {
+				try {
+					run ();
+				} catch (System.Exception e) {
+					System.Console.Error.WriteLine ("Exception in thread: " + e);
+				}
+			}) { IsBackground = true }.Start ();
+		}
+	}
+}

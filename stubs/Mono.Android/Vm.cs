@@ -46,8 +46,8 @@ namespace JavaVm {
 		{
 			try {
 				switch (Member) {
-				case ConstructorInfo c: return c.Invoke (args);
-				case MethodInfo m: return m.Invoke (m.IsStatic ? null : self, args);
+				case ConstructorInfo c: return c.Invoke (Vm.Adapt (args, c.GetParameters ()));
+				case MethodInfo m: return m.Invoke (m.IsStatic ? null : self, Vm.Adapt (args, m.GetParameters ()));
 				case FieldInfo f: return f.GetValue (f.IsStatic ? null : self);
 				case PropertyInfo p: return p.GetValue (p.GetMethod.IsStatic ? null : self);
 				}
@@ -187,6 +187,14 @@ namespace JavaVm {
 		public override string ToString () => Name;
 	}
 
+	/// <summary>A managed object's proxy seen by the Java side as one of its Java interfaces (a C# interface).</summary>
+	public class JavaInterfaceProxy : DispatchProxy {
+		internal ManagedProxy Target;
+
+		protected override object Invoke (MethodInfo m, object[] args) =>
+			Vm.Call (Target, m.Name, Vm.Signature (m.GetParameters (), m.ReturnParameter), args);
+	}
+
 	/// <summary>The Java side of a managed object created in C# (an app's listener and the like).</summary>
 	public sealed class ManagedProxy {
 		public Java.Lang.Object Peer;
@@ -209,6 +217,8 @@ namespace JavaVm {
 
 		public static IntPtr NewRef (object o)
 		{
+			if (o is JavaInterfaceProxy jp)
+				o = jp.Target;
 			if (o == null)
 				return IntPtr.Zero;
 			lock (gate) {
@@ -341,6 +351,7 @@ namespace JavaVm {
 		{
 			switch (o) {
 			case null: return null;
+			case JavaInterfaceProxy jp: return jp.Target.Class;
 			case ManagedProxy p: return p.Class;
 			case string _: return FindClass ("java/lang/String");
 			case JClass _: return FindClass ("java/lang/Class");
@@ -450,6 +461,20 @@ namespace JavaVm {
 					return invoker;
 			}
 			return Activatable (wanted, wanted) ?? throw new InvalidCastException ($"No managed type for Java class {k?.Name} as {wanted.FullName}");
+		}
+
+		/// <summary>Lets a managed object's proxy be passed where the Java side declares one of its interfaces.</summary>
+		internal static object[] Adapt (object[] args, ParameterInfo[] ps)
+		{
+			for (int i = 0; i < args.Length; i++) {
+				var t = ps [i].ParameterType;
+				if (args [i] is ManagedProxy mp && t.IsInterface && !t.IsInstanceOfType (mp)) {
+					var proxy = (JavaInterfaceProxy) DispatchProxy.Create (t, typeof (JavaInterfaceProxy));
+					proxy.Target = mp;
+					args [i] = proxy;
+				}
+			}
+			return args;
 		}
 
 		// Signatures

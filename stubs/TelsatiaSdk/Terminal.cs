@@ -1,6 +1,7 @@
 // The simulated terminal's world, used by the SDK stand-in: its configuration (system properties) and its
 // hardware state. The example and the tests call it to do the host's part; it is not part of the binding.
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -17,6 +18,49 @@ namespace TelsatiaSdk {
 			["ro.boot.flashid"] = "15010038474e443352",
 			["ro.telsatia.module.version"] = "1.5.2.52",
 		};
+
+		public static readonly MsrReader Msr = new MsrReader ();
+
+		/// <summary>A card swiped through the reader: three tracks (0-2), each with its data and its status code.</summary>
+		public sealed class Swipe {
+			public byte[][] Data;
+			public int[] Errors;
+		}
+
+		/// <summary>The magnetic stripe reader: a swiped card waits here until a read takes it.</summary>
+		public sealed class MsrReader {
+			public const int NO_ERROR = 1, NO_DATA = 7;
+			Swipe pending;
+
+			/// <summary>Swipes a card whose tracks hold these texts; a null track has no data.</summary>
+			public void SwipeCard (params string[] tracks) => SwipeCard (tracks.Select (t => t == null ? null : Encoding.ASCII.GetBytes (t)).ToArray (),
+				tracks.Select (t => t == null ? NO_DATA : NO_ERROR).ToArray ());
+
+			/// <summary>Swipes a card with these tracks and per-track status codes (MSRTrackData's NO_ERROR, READ_ERROR, ...).</summary>
+			public void SwipeCard (byte[][] data, int[] errors)
+			{
+				var swipe = new Swipe { Data = new byte[3][], Errors = new[] { NO_DATA, NO_DATA, NO_DATA } };
+				for (int i = 0; i < data.Length; i++) {
+					swipe.Data [i] = errors [i] == NO_ERROR ? data [i] : null;
+					swipe.Errors [i] = errors [i];
+				}
+				lock (this)
+					pending = swipe;
+			}
+
+			public bool Pending {
+				get { lock (this) return pending != null; }
+			}
+
+			public Swipe Take ()
+			{
+				lock (this) {
+					var swipe = pending;
+					pending = null;
+					return swipe;
+				}
+			}
+		}
 
 		public static string Property (string name) => name != null && Properties.TryGetValue (name, out var v) ? v : null;
 

@@ -18,6 +18,11 @@ namespace com.telsatia {
 		}
 
 		public abstract TerminalSpec getTerminalSpec ();
+		public abstract Device getDevice (string name);
+		public abstract Device getDevice (string name, int logicalID);
+		public abstract DeviceSpec getDeviceSpec (string name);
+		public abstract bool isDeviceExist (string name);
+		public abstract string[] listDevices ();
 	}
 
 	[JavaClass]

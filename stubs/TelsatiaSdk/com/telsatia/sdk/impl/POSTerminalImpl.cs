@@ -1,9 +1,37 @@
-// Stand-in for the SDK's com.telsatia.sdk.impl.POSTerminalImpl, the terminal that POSTerminal.getInstance returns.
+// Stand-in for the SDK's com.telsatia.sdk.impl.POSTerminalImpl, the terminal that POSTerminal.getInstance returns,
+// with the registry of the simulated terminal's devices: one persistent object per name and logical ID.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 namespace com.telsatia.sdk.impl {
 	[JavaVm.JavaClass]
 	public class POSTerminalImpl : POSTerminal {
+		// The devices the simulated terminal has, by name: how to make one (given its logical ID) and its spec.
+		static readonly Dictionary<string, (Func<int, AbstractDevice> Make, Func<DeviceSpec> Spec)> kinds = new Dictionary<string, (Func<int, AbstractDevice>, Func<DeviceSpec>)> {
+			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
+		};
+		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
+
+		/// <summary>The one device object of a name and logical ID, or null when the terminal has no such device.</summary>
+		public static AbstractDevice Device (string name, int logicalID)
+		{
+			if (name == null || !kinds.TryGetValue (name, out var kind))
+				return null;
+			lock (devices) {
+				if (!devices.TryGetValue ((name, logicalID), out var device))
+					devices [(name, logicalID)] = device = kind.Make (logicalID);
+				return device;
+			}
+		}
+
 		public static android.content.Context getAndoridContext () => androidContext;
 
 		public override TerminalSpec getTerminalSpec () => new TerminalSpecImpl (androidContext);
+		public override Device getDevice (string name) => Device (name, 0);
+		public override Device getDevice (string name, int logicalID) => Device (name, logicalID);
+		public override DeviceSpec getDeviceSpec (string name) => name != null && kinds.TryGetValue (name, out var kind) ? kind.Spec () : null;
+		public override bool isDeviceExist (string name) => name != null && kinds.ContainsKey (name);
+		public override string[] listDevices () => kinds.Keys.ToArray ();
 	}
 }
