@@ -20,6 +20,12 @@ namespace TelsatiaSdk {
 		};
 
 		public static readonly MsrReader Msr = new MsrReader ();
+		public static readonly IdCardSlot IdCardReader = new IdCardSlot ();
+
+		/// <summary>The ID card reader: the card lying on it, or null.</summary>
+		public sealed class IdCardSlot {
+			public volatile com.fenrabex.telsatia.idcardreader.IDCard Card;
+		}
 
 		/// <summary>A card swiped through the reader: three tracks (0-2), each with its data and its status code.</summary>
 		public sealed class Swipe {
