@@ -22,6 +22,38 @@ namespace TelsatiaSdk {
 		public static readonly MsrReader Msr = new MsrReader ();
 		public static readonly IdCardSlot IdCardReader = new IdCardSlot ();
 
+		static readonly ConcurrentDictionary<int, SerialPeer> serialPorts = new ConcurrentDictionary<int, SerialPeer> ();
+
+		/// <summary>The peer at the other end of serial port id.</summary>
+		public static SerialPeer SerialPort (int id) => serialPorts.GetOrAdd (id, _ => new SerialPeer ());
+
+		/// <summary>The device wired to a serial port: what the terminal wrote, what it sends back, the modem lines.</summary>
+		public sealed class SerialPeer {
+			readonly System.Collections.Generic.List<byte> toTerminal = new System.Collections.Generic.List<byte> ();
+			readonly System.Collections.Generic.List<byte> fromTerminal = new System.Collections.Generic.List<byte> ();
+			public volatile bool TerminalRts, PeerRts;
+
+			/// <summary>The peer sends bytes to the terminal.</summary>
+			public void Send (params byte[] data) { lock (toTerminal) toTerminal.AddRange (data); }
+
+			/// <summary>Takes all bytes the terminal wrote so far.</summary>
+			public byte[] Received () { lock (fromTerminal) { var b = fromTerminal.ToArray (); fromTerminal.Clear (); return b; } }
+
+			public int Available { get { lock (toTerminal) return toTerminal.Count; } }
+
+			public void FromTerminal (byte[] data) { lock (fromTerminal) fromTerminal.AddRange (data); }
+
+			/// <summary>Takes up to length received bytes; the rest of what has come is dropped.</summary>
+			public byte[] ToTerminal (int length)
+			{
+				lock (toTerminal) {
+					var b = toTerminal.Take (length).ToArray ();
+					toTerminal.Clear ();
+					return b;
+				}
+			}
+		}
+
 		/// <summary>The ID card reader: the card lying on it, or null.</summary>
 		public sealed class IdCardSlot {
 			public volatile com.fenrabex.telsatia.idcardreader.IDCard Card;

@@ -10,6 +10,7 @@ namespace com.telsatia.sdk.impl {
 		// The devices the simulated terminal has, by name: how to make one (given its logical ID) and its spec.
 		static readonly Dictionary<string, (Func<int, AbstractDevice> Make, Func<DeviceSpec> Spec)> kinds = new Dictionary<string, (Func<int, AbstractDevice>, Func<DeviceSpec>)> {
 			["telsatia.device.idcardreader"] = (id => new com.telsatia.idcardreader.impl.IDCardReaderDeviceImpl (), () => new com.telsatia.idcardreader.impl.IDCardReaderDeviceSpecImpl ()),
+			["telsatia.device.serialport"] = (id => new com.telsatia.sdk.serialport.impl.SerialPortDeviceImpl (), () => new com.telsatia.sdk.serialport.impl.SerialPortDeviceSpecImpl ()),
 			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
 		};
 		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
