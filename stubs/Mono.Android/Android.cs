@@ -41,9 +41,24 @@ namespace Android.Util {
 }
 
 namespace Android.Graphics {
+	/// <summary>A bitmap of ARGB pixels; the pixels live on the Java side.</summary>
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed class Bitmap : Java.Lang.Object {
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		android.graphics.Bitmap Java => (android.graphics.Bitmap) Vm.Deref (Handle);
+
+		public static Bitmap CreateBitmap (int width, int height, Config config) =>
+			GetObject<Bitmap> (Vm.NewRef (new android.graphics.Bitmap (width, height)), JniHandleOwnership.TransferLocalRef);
+
+		public int Width => Java.getWidth ();
+		public int Height => Java.getHeight ();
+		public int GetPixel (int x, int y) => Java.getPixel (x, y);
+		public void SetPixel (int x, int y, int color) => Java.setPixel (x, y, color);
+
+		public sealed class Config {
+			public static readonly Config Argb8888 = new Config ();
+		}
 	}
 }
 
@@ -96,6 +111,37 @@ namespace android.content {
 	[JavaClass]
 	public class Context {
 		public virtual string getPackageName () => "com.example.app";
+	}
+}
+
+namespace android.graphics {
+	[JavaClass]
+	public class Bitmap {
+		readonly int width, height;
+		readonly int[] pixels;
+
+		/// <summary>A bitmap of the given size, all pixels transparent.</summary>
+		public Bitmap (int width, int height)
+		{
+			if (width <= 0 || height <= 0)
+				throw new JavaException ("java/lang/IllegalArgumentException", "width and height must be > 0");
+			this.width = width;
+			this.height = height;
+			pixels = new int[width * height];
+		}
+
+		public int getWidth () => width;
+		public int getHeight () => height;
+
+		public int getPixel (int x, int y) => pixels [Index (x, y)];
+		public void setPixel (int x, int y, int color) => pixels [Index (x, y)] = color;
+
+		int Index (int x, int y)
+		{
+			if (x < 0 || y < 0 || x >= width || y >= height)
+				throw new JavaException ("java/lang/IllegalArgumentException", $"pixel ({x}, {y}) is outside the bitmap");
+			return y * width + x;
+		}
 	}
 }
 

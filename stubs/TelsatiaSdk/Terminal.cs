@@ -54,6 +54,28 @@ namespace TelsatiaSdk {
 			}
 		}
 
+		public static readonly Pad SignaturePad = new Pad ();
+		public static readonly (int Width, int Height) SignaturePadArea = (320, 160);
+
+		/// <summary>The signature pad: the strokes of a signature the customer gave, until a read takes them.</summary>
+		public sealed class Pad {
+			(int X, int Y)[][] strokes;
+
+			/// <summary>The customer signs: each stroke is a run of points on the pad, and the signature is confirmed.</summary>
+			public void Sign (params (int X, int Y)[][] strokes) { lock (this) this.strokes = strokes; }
+
+			public bool Signed { get { lock (this) return strokes != null; } }
+
+			public (int X, int Y)[][] Take ()
+			{
+				lock (this) {
+					var s = strokes;
+					strokes = null;
+					return s;
+				}
+			}
+		}
+
 		/// <summary>The ID card reader: the card lying on it, or null.</summary>
 		public sealed class IdCardSlot {
 			public volatile com.fenrabex.telsatia.idcardreader.IDCard Card;

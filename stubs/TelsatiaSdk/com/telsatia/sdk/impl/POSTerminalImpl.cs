@@ -11,6 +11,7 @@ namespace com.telsatia.sdk.impl {
 		static readonly Dictionary<string, (Func<int, AbstractDevice> Make, Func<DeviceSpec> Spec)> kinds = new Dictionary<string, (Func<int, AbstractDevice>, Func<DeviceSpec>)> {
 			["telsatia.device.idcardreader"] = (id => new com.telsatia.idcardreader.impl.IDCardReaderDeviceImpl (), () => new com.telsatia.idcardreader.impl.IDCardReaderDeviceSpecImpl ()),
 			["telsatia.device.serialport"] = (id => new com.telsatia.sdk.serialport.impl.SerialPortDeviceImpl (), () => new com.telsatia.sdk.serialport.impl.SerialPortDeviceSpecImpl ()),
+			["telsatia.device.signature"] = (id => new com.telsatia.sdk.signature.impl.SignatureDeviceImpl (), null),
 			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
 		};
 		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
@@ -32,7 +33,7 @@ namespace com.telsatia.sdk.impl {
 		public override TerminalSpec getTerminalSpec () => new TerminalSpecImpl (androidContext);
 		public override Device getDevice (string name) => Device (name, 0);
 		public override Device getDevice (string name, int logicalID) => Device (name, logicalID);
-		public override DeviceSpec getDeviceSpec (string name) => name != null && kinds.TryGetValue (name, out var kind) ? kind.Spec () : null;
+		public override DeviceSpec getDeviceSpec (string name) => name != null && kinds.TryGetValue (name, out var kind) ? kind.Spec?.Invoke () : null;
 		public override bool isDeviceExist (string name) => name != null && kinds.ContainsKey (name);
 		public override string[] listDevices () => kinds.Keys.ToArray ();
 	}
