@@ -76,6 +76,42 @@ namespace TelsatiaSdk {
 			}
 		}
 
+		/// <summary>Whether the cash drawer stands open; the cashier shuts it by setting false.</summary>
+		public static volatile bool CashDrawerOpen;
+
+		public static readonly Light[] Leds = { new Light (), new Light (), new Light (), new Light () };
+
+		/// <summary>An LED: lit or not, its colour, and how many flashes it has given.</summary>
+		public sealed class Light {
+			public volatile bool On;
+			public volatile sbyte Color;
+			public int Flashes;
+
+			public void Set (bool on, sbyte color) { Color = color; On = on; }
+			public void Flash () => System.Threading.Interlocked.Increment (ref Flashes);
+		}
+
+		public static readonly Screen Display = new Screen (320, 240);
+
+		/// <summary>The customer display: ARGB pixels, the background colour and the buzzer's beeps.</summary>
+		public sealed class Screen {
+			public readonly int Width, Height;
+			public readonly int[] Pixels;
+			public int Background = unchecked ((int) 0xFF808080), Beeps;
+
+			public Screen (int width, int height)
+			{
+				Width = width;
+				Height = height;
+				Pixels = new int[width * height];
+				Clear ();
+			}
+
+			public int Pixel (int x, int y) { lock (this) return Pixels [y * Width + x]; }
+
+			public void Clear () { lock (this) System.Array.Fill (Pixels, Background); }
+		}
+
 		/// <summary>The ID card reader: the card lying on it, or null.</summary>
 		public sealed class IdCardSlot {
 			public volatile com.fenrabex.telsatia.idcardreader.IDCard Card;

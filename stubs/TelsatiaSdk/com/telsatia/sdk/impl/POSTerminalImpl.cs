@@ -12,6 +12,9 @@ namespace com.telsatia.sdk.impl {
 			["telsatia.device.idcardreader"] = (id => new com.telsatia.idcardreader.impl.IDCardReaderDeviceImpl (), () => new com.telsatia.idcardreader.impl.IDCardReaderDeviceSpecImpl ()),
 			["telsatia.device.serialport"] = (id => new com.telsatia.sdk.serialport.impl.SerialPortDeviceImpl (), () => new com.telsatia.sdk.serialport.impl.SerialPortDeviceSpecImpl ()),
 			["telsatia.device.signature"] = (id => new com.telsatia.sdk.signature.impl.SignatureDeviceImpl (), null),
+			["telsatia.device.led"] = (id => new com.telsatia.sdk.led.impl.LEDDeviceImpl (), () => new com.telsatia.sdk.led.impl.LEDDeviceSpecImpl ()),
+			["telsatia.device.secondarydisplay"] = (id => new com.telsatia.sdk.secondarydisplay.impl.SecondaryDisplayDeviceImpl (), () => new com.telsatia.sdk.secondarydisplay.impl.SecondaryDisplayDeviceSpecImpl ()),
+			["telsatia.device.cashdrawer"] = (id => new com.telsatia.sdk.cashdrawer.impl.CashDrawerDeviceImpl (), null),
 			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
 		};
 		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
