@@ -76,6 +76,8 @@ namespace TelsatiaSdk {
 			}
 		}
 
+		public static readonly PrinterMechanism Printer = new PrinterMechanism ();
+
 		/// <summary>Whether the cash drawer stands open; the cashier shuts it by setting false.</summary>
 		public static volatile bool CashDrawerOpen;
 

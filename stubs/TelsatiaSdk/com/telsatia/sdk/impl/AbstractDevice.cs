@@ -132,6 +132,13 @@ namespace com.telsatia.sdk.impl {
 			throw new JavaException ("java/lang/RuntimeException", $"{code}: {ERROR_INFOS.get (code) ?? "error"}");
 		}
 
+		/// <summary>Counts a failure and throws a device's own code as a Java exception.</summary>
+		protected void Fail (int code, string info)
+		{
+			Interlocked.Increment (ref failCount);
+			throw new JavaException ("java/lang/RuntimeException", $"{code}: {info}");
+		}
+
 		public void waitUntilNotify ()
 		{
 			lock (@object)
