@@ -103,6 +103,14 @@ namespace Javax.Security.Auth.X500 {
 	[Register ("javax/security/auth/x500/X500Principal", DoNotGenerateAcw = true)]
 	public sealed class X500Principal : Java.Lang.Object {
 		internal X500Principal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>A principal from a distinguished name such as "CN=Duke, O=Example".</summary>
+		public X500Principal (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle ((IntPtr) Vm.Boundary (() => Vm.NewRef (new javax.security.auth.x500.X500Principal (name))), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public string Name => ((javax.security.auth.x500.X500Principal) Vm.Deref (Handle)).getName ();
 	}
 }
 
@@ -186,5 +194,26 @@ namespace java.lang {
 				}
 			}) { IsBackground = true }.Start ();
 		}
+	}
+}
+
+namespace javax.security.auth.x500 {
+	[JavaClass]
+	public class X500Principal {
+		readonly System.Security.Cryptography.X509Certificates.X500DistinguishedName name;
+
+		public X500Principal (string name)
+		{
+			try {
+				this.name = new System.Security.Cryptography.X509Certificates.X500DistinguishedName (name);
+			} catch (System.Security.Cryptography.CryptographicException e) {
+				throw new JavaException ("java/lang/IllegalArgumentException", "improperly specified input name: " + name, e);
+			}
+		}
+
+		/// <summary>The name in RFC 2253 form: most specific part first, comma-separated.</summary>
+		public string getName () => name.Decode (System.Security.Cryptography.X509Certificates.X500DistinguishedNameFlags.UseCommas);
+
+		public byte[] getEncoded () => name.RawData;
 	}
 }

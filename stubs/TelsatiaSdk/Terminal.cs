@@ -78,6 +78,9 @@ namespace TelsatiaSdk {
 
 		public static readonly PrinterMechanism Printer = new PrinterMechanism ();
 
+		/// <summary>Whether the HSM's tamper switch has tripped.</summary>
+		public static volatile bool HsmTampered;
+
 		/// <summary>Whether the cash drawer stands open; the cashier shuts it by setting false.</summary>
 		public static volatile bool CashDrawerOpen;
 
