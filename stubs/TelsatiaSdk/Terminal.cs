@@ -78,6 +78,13 @@ namespace TelsatiaSdk {
 
 		public static readonly PrinterMechanism Printer = new PrinterMechanism ();
 
+		public static readonly FingerSensor FingerprintSensor = new FingerSensor ();
+
+		/// <summary>The fingerprint sensor: the feature of the finger lying on it, or null.</summary>
+		public sealed class FingerSensor {
+			public volatile byte[] Finger;
+		}
+
 		/// <summary>Whether the HSM's tamper switch has tripped.</summary>
 		public static volatile bool HsmTampered;
 
