@@ -77,6 +77,7 @@ namespace TelsatiaSdk {
 		}
 
 		public static readonly PrinterMechanism Printer = new PrinterMechanism ();
+		public static readonly PinPadHardware PinPad = new PinPadHardware ();
 
 		public static readonly FingerSensor FingerprintSensor = new FingerSensor ();
 

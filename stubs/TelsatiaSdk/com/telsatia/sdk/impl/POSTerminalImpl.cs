@@ -18,6 +18,7 @@ namespace com.telsatia.sdk.impl {
 			["telsatia.device.printer"] = (id => new com.telsatia.sdk.printer.impl.PrinterDeviceImpl (), () => new com.telsatia.sdk.printer.impl.PrinterDeviceSpecImpl ()),
 			["telsatia.device.hsm"] = (id => new com.telsatia.sdk.hsm.impl.HSMDeviceImpl (), () => new com.telsatia.sdk.hsm.impl.HSMDeviceSpecImpl ()),
 			["telsatia.device.fingerprint"] = (id => new com.telsatia.sdk.fingerprint.impl.FingerprintDeviceImpl (), null),
+			["telsatia.device.pinpad"] = (id => new com.telsatia.sdk.pinpad.impl.PINPadDeviceImpl (), () => new com.telsatia.sdk.pinpad.impl.PINPadDeviceSpecImpl ()),
 			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
 		};
 		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
