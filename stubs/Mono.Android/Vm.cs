@@ -154,12 +154,15 @@ namespace JavaVm {
 			const BindingFlags all = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 			foreach (var c in Type.GetConstructors ())
 				Add (new ReflectedMember { Name = "<init>", Member = c, Signature = Vm.Signature (c.GetParameters (), null) });
-			foreach (var m in Type.GetMethods (all).Where (m => !m.IsSpecialName))
-				Add (new ReflectedMember { Name = m.Name, Member = m, IsStatic = m.IsStatic, Signature = Vm.Signature (m.GetParameters (), m.ReturnParameter) });
-			foreach (var f in Type.GetFields (all))
-				Add (new ReflectedMember { Name = f.Name, Member = f, IsStatic = f.IsStatic, Signature = Vm.Descriptor (f.FieldType, f) });
-			foreach (var p in Type.GetProperties (all))
-				Add (new ReflectedMember { Name = p.Name, Member = p, IsStatic = p.GetMethod.IsStatic, Signature = Vm.Descriptor (p.PropertyType, p) });
+			// The class's own members, and those of C# helper bases that are not Java classes themselves.
+			for (var t = Type; t != null && (t == Type || t.GetCustomAttribute<JavaClassAttribute> (false) == null); t = t.BaseType) {
+				foreach (var m in t.GetMethods (all).Where (m => !m.IsSpecialName))
+					Add (new ReflectedMember { Name = m.Name, Member = m, IsStatic = m.IsStatic, Signature = Vm.Signature (m.GetParameters (), m.ReturnParameter) });
+				foreach (var f in t.GetFields (all))
+					Add (new ReflectedMember { Name = f.Name, Member = f, IsStatic = f.IsStatic, Signature = Vm.Descriptor (f.FieldType, f) });
+				foreach (var p in t.GetProperties (all))
+					Add (new ReflectedMember { Name = p.Name, Member = p, IsStatic = p.GetMethod.IsStatic, Signature = Vm.Descriptor (p.PropertyType, p) });
+			}
 		}
 
 		void LoadPeer ()

@@ -78,6 +78,7 @@ namespace TelsatiaSdk {
 
 		public static readonly PrinterMechanism Printer = new PrinterMechanism ();
 		public static readonly PinPadHardware PinPad = new PinPadHardware ();
+		public static readonly CardWorld Cards = new CardWorld ();
 
 		public static readonly FingerSensor FingerprintSensor = new FingerSensor ();
 

@@ -19,6 +19,8 @@ namespace com.telsatia.sdk.impl {
 			["telsatia.device.hsm"] = (id => new com.telsatia.sdk.hsm.impl.HSMDeviceImpl (), () => new com.telsatia.sdk.hsm.impl.HSMDeviceSpecImpl ()),
 			["telsatia.device.fingerprint"] = (id => new com.telsatia.sdk.fingerprint.impl.FingerprintDeviceImpl (), null),
 			["telsatia.device.pinpad"] = (id => new com.telsatia.sdk.pinpad.impl.PINPadDeviceImpl (), () => new com.telsatia.sdk.pinpad.impl.PINPadDeviceSpecImpl ()),
+			["telsatia.device.rfcardreader"] = (id => new com.telsatia.sdk.rfcardreader.impl.RFCardReaderDeviceImpl (), () => new com.telsatia.sdk.rfcardreader.impl.RFCardReaderDeviceSpecImpl ()),
+			["telsatia.device.smartcardreader"] = (id => new com.telsatia.sdk.smartcardreader.impl.SmartCardReaderDeviceImpl (id), () => new com.telsatia.sdk.smartcardreader.impl.SmartCardReaderDeviceSpecImpl ()),
 			["telsatia.device.msr"] = (id => new com.telsatia.sdk.msr.impl.MSRDeviceImpl (), () => new com.telsatia.sdk.msr.impl.MSRDeviceSpecImpl ()),
 		};
 		static readonly Dictionary<(string, int), AbstractDevice> devices = new Dictionary<(string, int), AbstractDevice> ();
