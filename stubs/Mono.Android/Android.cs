@@ -1,5 +1,6 @@
 // Stand-in for the Android and javax types the binding names, with only the members the binding, the example and the SDK stand-in use.
 using System;
+using System.Linq;
 using Android.Runtime;
 using JavaVm;
 
@@ -7,6 +8,39 @@ namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object {
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>Binds the service whose SERVICE_INTERFACE is the intent's action and hands its binder to the connection.</summary>
+		public bool BindService (Intent service, IServiceConnection conn, Bind flags)
+		{
+			var binder = (IntPtr) Vm.Boundary (() => Vm.NewRef (android.content.Context.bindService (service.Action)));
+			if (binder == IntPtr.Zero)
+				return false;
+			conn.OnServiceConnected (new ComponentName (service.Package ?? "", service.Action), Java.Lang.Object.GetObject<Android.OS.IBinder> (binder, JniHandleOwnership.TransferLocalRef));
+			return true;
+		}
+	}
+
+	public class Intent {
+		public Intent (string action) { Action = action; }
+		public string Action { get; }
+		public string Package { get; private set; }
+		public Intent SetPackage (string packageName) { Package = packageName; return this; }
+	}
+
+	public interface IServiceConnection : IJavaObject {
+		void OnServiceConnected (ComponentName name, Android.OS.IBinder service);
+		void OnServiceDisconnected (ComponentName name);
+	}
+
+	public sealed class ComponentName {
+		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
+		public string PackageName { get; }
+		public string ClassName { get; }
+	}
+
+	[Flags]
+	public enum Bind {
+		AutoCreate = 1,
 	}
 }
 
@@ -87,6 +121,11 @@ namespace Android.OS {
 	public interface IBinder : IJavaObject {
 	}
 
+	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
+	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder {
+		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
 	public class Binder : Java.Lang.Object, IBinder {
 		public Binder () {}
@@ -119,6 +158,14 @@ namespace android.content {
 	[JavaClass]
 	public class Context {
 		public virtual string getPackageName () => "com.example.app";
+
+		/// <summary>The binder of the service (an android.app.Service with SERVICE_INTERFACE = action), or null.</summary>
+		public static object bindService (string action)
+		{
+			var service = Vm.JavaTypes ().FirstOrDefault (t => typeof (android.app.Service).IsAssignableFrom (t) && !t.IsAbstract
+				&& t.GetField ("SERVICE_INTERFACE")?.GetValue (null) as string == action);
+			return service == null ? null : ((android.app.Service) Activator.CreateInstance (service)).onBind (action);
+		}
 	}
 }
 
@@ -156,6 +203,27 @@ namespace android.graphics {
 namespace android.app {
 	[JavaClass]
 	public class Application : android.content.Context {
+	}
+
+	/// <summary>A service; a class that others bind by an action declares it as SERVICE_INTERFACE.</summary>
+	[JavaClass]
+	public abstract class Service {
+		public abstract object onBind (string action);
+	}
+}
+
+namespace android.os {
+	[JavaClass]
+	public interface IBinder {
+	}
+
+	[JavaClass]
+	public interface IInterface {
+		IBinder asBinder ();
+	}
+
+	[JavaClass]
+	public class Binder : IBinder {
 	}
 }
 

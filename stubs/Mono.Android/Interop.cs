@@ -172,6 +172,19 @@ namespace Java.Interop {
 					Vm.packages.Add ((packages [i], lookups [i]));
 		}
 
+		/// <summary>The managed type that a registered package lookup gives for a Java class, or null.</summary>
+		public static Type GetJavaToManagedType (string className)
+		{
+			Vm.Start ();
+			(string Package, Converter<string, Type> Lookup)[] all;
+			lock (Vm.packages)
+				all = Vm.packages.ToArray ();
+			foreach (var (package, lookup) in all)
+				if (className.StartsWith (package + "/", StringComparison.Ordinal) && lookup (className) is Type type)
+					return type;
+			return null;
+		}
+
 		/// <summary>The managed type name of an entry "javaClass:ManagedType", or null.</summary>
 		public static string LookupTypeMapping (string[] mappings, string javaType)
 		{

@@ -281,6 +281,9 @@ namespace JavaVm {
 		public static readonly string[] ClassPath = { "TelsatiaSdk" };
 		static bool classPathLoaded;
 
+		/// <summary>Starts the runtime: loads the class path and lets each assembly register its type mappings.</summary>
+		internal static void Start () => Scan ();
+
 		static void Scan ()
 		{
 			if (!classPathLoaded) {
@@ -313,6 +316,14 @@ namespace JavaVm {
 				// As the Android runtime does when it starts: let the assembly register its type mappings.
 				asm.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke (null, null);
 			}
+		}
+
+		/// <summary>The C# types of the Java classes on the class path.</summary>
+		public static Type[] JavaTypes ()
+		{
+			Scan ();
+			lock (gate)
+				return classes.Values.Where (k => k.Type != null).Select (k => k.Type).ToArray ();
 		}
 
 		static readonly JClass objectClass = new JClass { Name = "java/lang/Object" };
@@ -449,9 +460,8 @@ namespace JavaVm {
 				List<Type> candidates;
 				lock (gate)
 					candidates = bound.TryGetValue (k.Name, out var l) ? l.ToList () : new List<Type> ();
-				foreach (var (package, lookup) in packages.ToArray ())
-					if (k.Name.StartsWith (package + "/") && lookup (k.Name) is Type mapped)
-						candidates.Insert (0, mapped);
+				if (Java.Interop.TypeManager.GetJavaToManagedType (k.Name) is Type mapped)
+					candidates.Insert (0, mapped);
 				var hit = candidates.Select (t => Activatable (t, wanted)).FirstOrDefault (t => t != null);
 				if (hit != null)
 					return hit;

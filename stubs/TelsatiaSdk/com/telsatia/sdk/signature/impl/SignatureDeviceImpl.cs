@@ -25,9 +25,12 @@ namespace com.telsatia.sdk.signature.impl {
 		{
 			Use ();
 			checkPending ();
-			var result = Result (prompt, Wait (timeout, () => Terminal.SignaturePad.Signed));
+			var result = Capture (prompt, timeout);
 			return result.getResultCode () == SUCCESS ? result : null;
 		}
+
+		/// <summary>Waits for a signature and gives the result with its code.</summary>
+		internal SignatureOperationResultImpl Capture (string prompt, int timeout) => Result (prompt, Wait (timeout, () => Terminal.SignaturePad.Signed));
 
 		public void listenSignature (string prompt, OperationListener listener, int timeout) =>
 			Listen (listener, timeout, () => Terminal.SignaturePad.Signed, code => Result (prompt, code));
