@@ -107,6 +107,21 @@ namespace Android.Widget {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
 	public class TextView : Java.Lang.Object {
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public TextView (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (Vm.NewRef (new android.widget.TextView ()), JniHandleOwnership.TransferLocalRef);
+		}
+
+		android.widget.TextView Java => (android.widget.TextView) Vm.Deref (Handle);
+
+		public string Text {
+			get => Java.getText ();
+			set => Java.setText (value);
+		}
+
+		/// <summary>The colour (ARGB) the text was last given.</summary>
+		public int CurrentTextColor => Java.getCurrentTextColor ();
 	}
 }
 
@@ -159,6 +174,12 @@ namespace android.content {
 	public class Context {
 		public virtual string getPackageName () => "com.example.app";
 
+		/// <summary>The installed packages: label, version name and code, whether in the foreground, process ID.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, (string Label, string VersionName, int VersionCode, bool Foreground, int Pid)> Packages =
+			new System.Collections.Concurrent.ConcurrentDictionary<string, (string, string, int, bool, int)> {
+				["com.example.app"] = ("Example App", "1.0.0", 1, true, Environment.ProcessId),
+			};
+
 		/// <summary>The binder of the service (an android.app.Service with SERVICE_INTERFACE = action), or null.</summary>
 		public static object bindService (string action)
 		{
@@ -209,6 +230,43 @@ namespace android.app {
 	[JavaClass]
 	public abstract class Service {
 		public abstract object onBind (string action);
+	}
+}
+
+namespace android.widget {
+	[JavaClass]
+	public class TextView {
+		string text = "";
+		int color = unchecked ((int) 0xFF000000);
+
+		public string getText () => text;
+		public void setText (string value) => text = value ?? "";
+		public void append (string value) => text += value;
+		public int getCurrentTextColor () => color;
+		public void setTextColor (int value) => color = value;
+	}
+}
+
+namespace android.graphics.drawable {
+	[JavaClass]
+	public class Drawable {
+	}
+}
+
+namespace android.util {
+	/// <summary>The log: each line as "level/tag: message".</summary>
+	[JavaClass]
+	public class Log {
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<string> Lines = new System.Collections.Concurrent.ConcurrentQueue<string> ();
+
+		public static int d (string tag, string msg) => Write ("D", tag, msg);
+		public static int v (string tag, string msg) => Write ("V", tag, msg);
+
+		static int Write (string level, string tag, string msg)
+		{
+			Lines.Enqueue ($"{level}/{tag}: {msg}");
+			return msg?.Length ?? 0;
+		}
 	}
 }
 
