@@ -60,7 +60,7 @@ namespace JavaVm {
 		public override void Set (object self, object value)
 		{
 			if (Member is FieldInfo f)
-				f.SetValue (f.IsStatic ? null : self, value);
+				f.SetValue (f.IsStatic ? null : self, Vm.Adapt (value, f.FieldType));
 			else if (Member is PropertyInfo p && p.SetMethod != null)
 				p.SetValue (p.SetMethod.IsStatic ? null : self, value);
 			else
@@ -479,15 +479,18 @@ namespace JavaVm {
 		/// <summary>Lets a managed object's proxy be passed where the Java side declares one of its interfaces.</summary>
 		internal static object[] Adapt (object[] args, ParameterInfo[] ps)
 		{
-			for (int i = 0; i < args.Length; i++) {
-				var t = ps [i].ParameterType;
-				if (args [i] is ManagedProxy mp && t.IsInterface && !t.IsInstanceOfType (mp)) {
-					var proxy = (JavaInterfaceProxy) DispatchProxy.Create (t, typeof (JavaInterfaceProxy));
-					proxy.Target = mp;
-					args [i] = proxy;
-				}
-			}
+			for (int i = 0; i < args.Length; i++)
+				args [i] = Adapt (args [i], ps [i].ParameterType);
 			return args;
+		}
+
+		internal static object Adapt (object value, Type wanted)
+		{
+			if (value is not ManagedProxy mp || !wanted.IsInterface || wanted.IsInstanceOfType (mp))
+				return value;
+			var proxy = (JavaInterfaceProxy) DispatchProxy.Create (wanted, typeof (JavaInterfaceProxy));
+			proxy.Target = mp;
+			return proxy;
 		}
 
 		// Signatures

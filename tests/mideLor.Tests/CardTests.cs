@@ -53,10 +53,9 @@ namespace mideLor.Tests {
 				reader.ListenForCardPresent (present, 1000);
 				Assert.IsAssignableFrom<ICPUCard> (((IRFCardReaderOperationResult) present.Wait ()).Card);
 
-				var absent = new Listener ();
-				reader.ListenForCardAbsent (absent, 2000);
+				Assert.Equal (-4, reader.WaitForCardAbsent (30).ResultCode);
 				Terminal.Cards.TakeFromField (card);
-				Assert.Equal (1, absent.Wait ().ResultCode);
+				Assert.Equal (1, reader.WaitForCardAbsent (1000).ResultCode);
 				Assert.Equal (2, reader.CardStatus);
 			} finally {
 				Terminal.Cards.ClearField ();
@@ -156,6 +155,7 @@ namespace mideLor.Tests {
 				reader.ListenForCardAbsent (absent, 2000);
 				Terminal.Cards.Remove (0);
 				Assert.Equal (1, absent.Wait ().ResultCode);
+				Assert.Equal (1, reader.WaitForCardAbsent (100).ResultCode);
 			} finally {
 				Terminal.Cards.Remove (0);
 				reader.Close ();
