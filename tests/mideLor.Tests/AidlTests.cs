@@ -45,9 +45,11 @@ namespace mideLor.Tests {
 				Terminal.SignaturePad.Sign (new[] { (1, 1), (100, 50) });
 				Assert.Contains ("resultCode=1", service.Sign ("Sign here", 1000).ToString ());
 
-				var pending = Task.Run (() => service.Sign ("Sign here", -1));
-				await Task.Delay (100);
-				Assert.Equal (0, service.CancelRequest ());
+				var pending = Task.Run (() => service.Sign ("Sign here", 5000));
+				for (int i = 0; i < 100 && !pending.IsCompleted; i++) {
+					await Task.Delay (20);
+					Assert.Equal (0, service.CancelRequest ());
+				}
 				Assert.Contains ("resultCode=2", (await pending).ToString ());
 			} finally {
 				Com.Telsatia.Sdk.Signature.Impl.SignatureDeviceImpl.Instance.Close ();

@@ -47,8 +47,10 @@ namespace mideLor.Tests {
 
 				Assert.Equal (-4, port.WaitForRead (4, 50).ResultCode);
 
-				Task.Delay (50).ContinueWith (_ => { peer.Send (Encoding.ASCII.GetBytes ("PO")); });
-				Task.Delay (60).ContinueWith (_ => { peer.Send (Encoding.ASCII.GetBytes ("NG!!")); });
+				Task.Delay (50).ContinueWith (_ => {
+					peer.Send (Encoding.ASCII.GetBytes ("PO"));
+					peer.Send (Encoding.ASCII.GetBytes ("NG!!"));
+				});
 				var read = port.WaitForRead (4, 2000);
 				Assert.Equal (1, read.ResultCode);
 				Assert.Equal ("PONG", Encoding.ASCII.GetString (read.GetData ()));
