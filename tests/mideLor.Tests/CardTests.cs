@@ -28,9 +28,10 @@ namespace mideLor.Tests {
 		public void FindsACpuCardInTheFieldAndExchangesApdus ()
 		{
 			var reader = (RFCardReaderDeviceImpl) Host.Terminal.GetDevice (POSTerminal.DeviceNameRfCardReader);
-			reader.Open (0, RFCardReaderDevice.ModeAuto);
+			reader.Open (0, RFCardReaderDevice.ModeIso14443TypeA);
 			var card = BankCard ();
 			try {
+				Assert.Equal (RFCardReaderDevice.ModeIso14443TypeA, reader.Mode);
 				Terminal.Cards.ClearField ();
 				Assert.Equal (-4, reader.WaitForCardPresent (30).ResultCode);
 				Terminal.Cards.PutInField (card);
@@ -144,7 +145,9 @@ namespace mideLor.Tests {
 				var found = reader.WaitForCardPresent (1000);
 				Assert.Equal (1, found.ResultCode);
 				var cpu = (ICPUCard) found.Card;
-				Assert.Contains ("3B80811F", cpu.Connect ().ToString ());
+				var atr = cpu.Connect ();
+				Assert.Contains ("3B80811F", atr.ToString ());
+				Assert.Equal (11, reader.GetProtocol (atr));
 				Assert.Equal (card.Atr, reader.PowerOn ());
 				Assert.Equal (11, cpu.Protocol);
 				Assert.Equal (Fci.Concat (new byte[] { 0x90, 0x00 }), cpu.Transmit (Select));

@@ -19,6 +19,7 @@ namespace mideLor.Tests {
 			led.Open (LEDDeviceImpl.LedIndex2);
 			try {
 				Assert.Equal (LEDDeviceImpl.LedIndex2, led.LogicalID);
+				Assert.True (LEDDeviceImpl.OpenedDevice.Contains (LEDDeviceImpl.LedIndex2));
 				led.TurnOn ();
 				Assert.Equal (LEDDevice.StatusOn, led.Status);
 				led.TurnOff ();

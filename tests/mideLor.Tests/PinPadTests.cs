@@ -124,6 +124,8 @@ namespace mideLor.Tests {
 				Terminal.PinPad.Type ("1234");
 				Assert.Equal (expected, ((IPINPadOperationResult) listener.Wait ()).GetEncryptedPINBlock ());
 
+				Terminal.PinPad.Type ("9876");
+				Assert.Equal ("249876FFFFFFFFFF", Convert.ToHexString (pad.WaitForOfflinePin (false, 1000).GetEncryptedPINBlock ()));
 				Assert.Equal (-4, pad.WaitForPinBlock (keyInfo, pan, false, 50).ResultCode);
 				var cancelled = new Listener ();
 				pad.ListenForPinBlock (keyInfo, pan, false, cancelled, TimeConstants.Forever);
