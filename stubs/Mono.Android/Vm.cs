@@ -84,7 +84,7 @@ namespace JavaVm {
 				call [i + 2] = Vm.IsReference (ps [i]) ? ToJni (args [i]) : args [i];
 			try {
 				var r = Handler.DynamicInvoke (call);
-				return Vm.IsReference (Vm.ReturnDescriptor (Signature)) ? Vm.TakeLocal ((IntPtr) r) : r;
+				return Vm.IsReference (Vm.ReturnDescriptor (Signature)) ? Vm.Deref ((IntPtr) r, JniHandleOwnership.TransferLocalRef) : r;
 			} catch (TargetInvocationException e) {
 				var inner = e.InnerException;
 				throw inner is Java.Lang.Throwable t ? new JavaException (t.JavaClassName, t.Message, t) : new JavaException ("java/lang/RuntimeException", inner.ToString (), inner);
@@ -244,14 +244,6 @@ namespace JavaVm {
 		{
 			lock (gate)
 				refs.Remove ((long) handle);
-		}
-
-		/// <summary>Returns the object of a local reference and deletes the reference.</summary>
-		public static object TakeLocal (IntPtr handle)
-		{
-			var o = Deref (handle);
-			DeleteRef (handle);
-			return o;
 		}
 
 		public static object Deref (IntPtr handle, JniHandleOwnership transfer)

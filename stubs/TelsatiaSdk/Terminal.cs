@@ -172,6 +172,18 @@ namespace TelsatiaSdk {
 			}
 		}
 
+		/// <summary>For the low-level interfaces: polls until done() holds (true) or timeout ms pass (false); a negative timeout waits forever.</summary>
+		internal static bool WaitUntil (System.Func<bool> done, int timeout)
+		{
+			var clock = System.Diagnostics.Stopwatch.StartNew ();
+			while (!done ()) {
+				if (timeout >= 0 && clock.ElapsedMilliseconds >= timeout)
+					return false;
+				System.Threading.Thread.Sleep (5);
+			}
+			return true;
+		}
+
 		public static string Property (string name) => name != null && Properties.TryGetValue (name, out var v) ? v : null;
 
 		/// <summary>A code unique to this terminal: the first 16 bytes of SHA-256 over its serial number and flash ID, in hex.</summary>

@@ -3,7 +3,6 @@
 // of the terminal's world. Results: 0 or a length on success; -1 not open, -2 bad argument, -3 no card, -4 timeout.
 // A contactless event's data is [card type (0 CPU, 1 Mifare, 2 Ultralight), UID length, UID].
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using JavaVm;
@@ -46,11 +45,7 @@ namespace com.melvirio.jni {
 		public static int pollEvent (int timeout, ContactlessEvent ev)
 		{
 			if (!opened || !searching) return -1;
-			var clock = Stopwatch.StartNew ();
-			while (Terminal.Cards.Field.Length == 0) {
-				if (timeout >= 0 && clock.ElapsedMilliseconds > timeout) return -4;
-				System.Threading.Thread.Sleep (5);
-			}
+			if (!Terminal.WaitUntil (() => Terminal.Cards.Field.Length > 0, timeout)) return -4;
 			target = Terminal.Cards.Field [0];
 			var data = new[] { (byte) (target is CpuCard ? 0 : target is MifareClassic ? 1 : 2), (byte) target.Uid.Length }.Concat (target.Uid).ToArray ();
 			ev.nEventID = EVENT_CARD_FOUND;
@@ -134,21 +129,15 @@ namespace com.melvirio.jni {
 		public static int pollEvent (int timeout, SmartCardEvent ev)
 		{
 			if (!initialised) return -1;
-			var clock = Stopwatch.StartNew ();
-			while (true) {
-				for (int slot = 0; slot < Terminal.Cards.SlotCount; slot++) {
-					var card = Terminal.Cards.Slot (slot);
-					if (!opened [slot] || card == seen [slot])
-						continue;
-					ev.nEventID = card != null ? SmartCardEvent.SMART_CARD_EVENT_INSERT_CARD : SmartCardEvent.SMART_CARD_EVENT_REMOVE_CARD;
-					ev.nSlotIndex = slot;
-					seen [slot] = card;
-					powered [slot] = false;
-					return 0;
-				}
-				if (timeout >= 0 && clock.ElapsedMilliseconds > timeout) return -4;
-				System.Threading.Thread.Sleep (5);
-			}
+			int changed = -1;
+			bool Changed () => (changed = Enumerable.Range (0, Terminal.Cards.SlotCount).FirstOrDefault (s => opened [s] && Terminal.Cards.Slot (s) != seen [s], -1)) >= 0;
+			if (!Terminal.WaitUntil (Changed, timeout)) return -4;
+			var card = Terminal.Cards.Slot (changed);
+			ev.nEventID = card != null ? SmartCardEvent.SMART_CARD_EVENT_INSERT_CARD : SmartCardEvent.SMART_CARD_EVENT_REMOVE_CARD;
+			ev.nSlotIndex = changed;
+			seen [changed] = card;
+			powered [changed] = false;
+			return 0;
 		}
 
 		/// <summary>Powers the card: writes its ATR into atr, its protocol (0 = T=0, 1 = T=1) and timings into info.</summary>

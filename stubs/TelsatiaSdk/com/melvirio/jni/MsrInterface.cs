@@ -1,7 +1,5 @@
 // Stand-in for the SDK's low-level com.melvirio.jni.MsrInterface: the same simulated reader, polled; tracks are 0-based.
 using System;
-using System.Diagnostics;
-using System.Threading;
 using TelsatiaSdk;
 
 namespace com.melvirio.jni {
@@ -30,14 +28,10 @@ namespace com.melvirio.jni {
 			if (!opened)
 				return -1;
 			cancelled = false;
-			var clock = Stopwatch.StartNew ();
-			while (!Terminal.Msr.Pending) {
-				if (cancelled)
-					return -3;
-				if (timeout >= 0 && clock.ElapsedMilliseconds >= timeout)
-					return -2;
-				Thread.Sleep (5);
-			}
+			if (!Terminal.WaitUntil (() => Terminal.Msr.Pending || cancelled, timeout))
+				return -2;
+			if (!Terminal.Msr.Pending)
+				return -3;
 			last = Terminal.Msr.Take ();
 			return 0;
 		}

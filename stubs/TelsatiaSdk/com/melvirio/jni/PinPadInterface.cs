@@ -3,7 +3,6 @@
 // -3 key missing, -4 timeout, -5 check value wrong). setKey picks the key later calls use: key type (KEY_TYPE_*),
 // master key ID, user key ID (slot), algorithm.
 using System;
-using System.Diagnostics;
 using System.Text;
 using com.telsatia.sdk.pinpad.impl;
 using JavaVm;
@@ -157,11 +156,7 @@ namespace com.melvirio.jni {
 		{
 			var key = opened ? Key () : null;
 			if (key == null) return opened ? -3 : -1;
-			var clock = Stopwatch.StartNew ();
-			while (!Pad.PinEntered) {
-				if (timeout >= 0 && clock.ElapsedMilliseconds > timeout) return -4;
-				System.Threading.Thread.Sleep (5);
-			}
+			if (!Terminal.WaitUntil (() => Pad.PinEntered, timeout)) return -4;
 			var pin = Pad.TakePin ();
 			for (int i = 1; i <= pin.Length; i++)
 				handler?.processCallback (new byte[] { 1, (byte) i });

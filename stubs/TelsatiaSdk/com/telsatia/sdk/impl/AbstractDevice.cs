@@ -126,11 +126,7 @@ namespace com.telsatia.sdk.impl {
 		public byte[] string2ByteArray (string hex) => Convert.FromHexString (hex);
 
 		/// <summary>Counts a failure and throws the code as a Java exception, with its text from ERROR_INFOS.</summary>
-		public void throwsExceptionByErrorResult (int code)
-		{
-			Interlocked.Increment (ref failCount);
-			throw new JavaException ("java/lang/RuntimeException", $"{code}: {ERROR_INFOS.get (code) ?? "error"}");
-		}
+		public void throwsExceptionByErrorResult (int code) => Fail (code, ERROR_INFOS.get (code) as string ?? "error");
 
 		/// <summary>Counts a failure and throws a device's own code as a Java exception.</summary>
 		protected void Fail (int code, string info)
