@@ -261,6 +261,9 @@ namespace android.util {
 
 		public static int d (string tag, string msg) => Write ("D", tag, msg);
 		public static int v (string tag, string msg) => Write ("V", tag, msg);
+		/// <summary>The message, then the exception (its class and message) on the next line.</summary>
+		public static int d (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object tr) => Write ("D", tag, msg + "\n" + tr);
+		public static int v (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object tr) => Write ("V", tag, msg + "\n" + tr);
 
 		static int Write (string level, string tag, string msg)
 		{

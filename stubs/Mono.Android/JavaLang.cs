@@ -68,19 +68,30 @@ namespace Java.Lang {
 		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	/// <summary>A Java exception seen from C#: the Java class name and message.</summary>
+	/// <summary>A Java exception seen from C#: the Java class name and message, and the Java object (a JavaException) that carries them.</summary>
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public class Throwable : Exception, IJavaObject, IJavaPeerable {
+		IntPtr handle;
+
+		public Throwable (string message) : this ("java/lang/Throwable", message) {}
+
 		public Throwable (string javaClassName, string message, Exception inner = null) : base (message, inner)
 		{
 			JavaClassName = javaClassName;
+			handle = Vm.NewRef (inner as JavaException ?? new JavaException (javaClassName, message));
 		}
 
 		/// <summary>The Java class of the exception, for example "java/lang/IllegalStateException".</summary>
 		public string JavaClassName { get; }
-		public IntPtr Handle => IntPtr.Zero;
-		public JniObjectReference PeerReference => default;
-		public void Dispose () {}
+		public IntPtr Handle => handle;
+		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+
+		public void Dispose ()
+		{
+			Vm.DeleteRef (handle);
+			handle = IntPtr.Zero;
+		}
+
 		public override string ToString () => JavaClassName.Replace ('/', '.') + ": " + Message;
 	}
 }

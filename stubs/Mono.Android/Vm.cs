@@ -29,6 +29,8 @@ namespace JavaVm {
 	public class JavaException : Exception {
 		public JavaException (string className, string message, Exception inner = null) : base (message, inner) { ClassName = className; }
 		public string ClassName { get; }
+		/// <summary>As Java's Throwable.toString: the class name, then the message.</summary>
+		public override string ToString () => ClassName.Replace ('/', '.') + ": " + Message;
 	}
 
 	/// <summary>A Java member: a method, a constructor ("&lt;init&gt;") or a field.</summary>
@@ -575,6 +577,10 @@ namespace JavaVm {
 				throw new Java.Lang.Throwable (e.ClassName, e.Message, e);
 			} catch (NullReferenceException e) {
 				throw new Java.Lang.Throwable ("java/lang/NullPointerException", e.Message, e);
+			} catch (Exception e) when (e is IndexOutOfRangeException || e is ArgumentOutOfRangeException) {
+				throw new Java.Lang.Throwable ("java/lang/ArrayIndexOutOfBoundsException", e.Message, e);
+			} catch (Exception e) when (e is not Java.Lang.Throwable) {
+				throw new Java.Lang.Throwable ("java/lang/RuntimeException", e.Message, e);
 			}
 		}
 

@@ -43,12 +43,12 @@ namespace TelsatiaSdk {
 
 			public void FromTerminal (byte[] data) { lock (fromTerminal) fromTerminal.AddRange (data); }
 
-			/// <summary>Takes up to length received bytes; the rest of what has come is dropped.</summary>
+			/// <summary>Takes up to length received bytes; the rest stays for the next read.</summary>
 			public byte[] ToTerminal (int length)
 			{
 				lock (toTerminal) {
 					var b = toTerminal.Take (length).ToArray ();
-					toTerminal.Clear ();
+					toTerminal.RemoveRange (0, b.Length);
 					return b;
 				}
 			}

@@ -119,6 +119,8 @@ namespace mideLor.Tests {
 				Assert.Equal (0, ContactlessICCardReaderInterface.PollEvent (1000, ev));
 				var data = ev.ArryEventData.Take (ev.NEventDataLength).ToArray ();
 				Assert.Equal (card.Uid, RFCardUtil.GetCardID (data));
+				var rf = new Com.Telsatia.Jniinterface.RFCardEvent { ArryEventData = data, NEventDataLength = data.Length };
+				Assert.Equal (card.Uid, RFCardUtil.GetCardID (rf.ArryEventData.Take (rf.NEventDataLength).ToArray ()));
 				var ats = new byte[32];
 				Assert.Equal (card.Ats.Length, ContactlessICCardReaderInterface.AttachTarget (ats));
 				Assert.Equal (card.Ats, ats.Take (card.Ats.Length));

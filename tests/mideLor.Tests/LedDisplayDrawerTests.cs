@@ -45,6 +45,7 @@ namespace mideLor.Tests {
 			var spec = (ILEDDeviceSpec) Host.Terminal.GetDeviceSpec (POSTerminal.DeviceNameLed);
 			Assert.Equal (4, spec.Counts);
 			Assert.Equal (new byte[] { (byte) LEDDeviceSpec.Green }, spec.GetColors (2));
+			Assert.Equal ("java/lang/ArrayIndexOutOfBoundsException", Assert.Throws<Java.Lang.Throwable> (() => spec.GetColors (9)).JavaClassName);
 		}
 
 		[Fact]

@@ -55,6 +55,7 @@ namespace mideLor.Tests {
 				Assert.Equal (1, read.ResultCode);
 				Assert.Equal ("PONG", Encoding.ASCII.GetString (read.GetData ()));
 				Assert.Equal (4, read.DataLength);
+				Assert.Equal ("!!", Encoding.ASCII.GetString (port.WaitForRead (2, 500).GetData ()));
 
 				var listener = new Listener ();
 				port.ListenForRead (3, listener, 2000);

@@ -60,6 +60,11 @@ namespace mideLor.Tests {
 
 			Debug.InvokeDebug ("Tag", "hello log");
 			Assert.Contains ("D/Tag: hello log", android.util.Log.Lines);
+			var bad = Assert.Throws<Java.Lang.Throwable> (() => ByteConvert.ByteString2Bytes ("ABC"));
+			Debug.InvokeDebug ("Tag", "bad hex", bad);
+			Assert.Contains ("D/Tag: bad hex\njava.lang.RuntimeException: " + bad.Message, android.util.Log.Lines);
+			Debug.Verbose ("Tag", "app", new Java.Lang.Throwable ("boom"));
+			Assert.Contains ("V/Tag: app\njava.lang.Throwable: boom", android.util.Log.Lines);
 
 			Assert.Equal (-101, ErrorCode.Transfer2SoftWareErrorCode (-1));
 			Assert.Equal (-1, ErrorCode.Transfer2HardWareErrorCode (-101));
@@ -67,6 +72,7 @@ namespace mideLor.Tests {
 			var path = Path.GetTempFileName ();
 			FileUtil.DeleteFile (path);
 			Assert.False (File.Exists (path));
+			FileUtil.DeleteFile (Path.Combine (path, "absent"));
 		}
 	}
 }

@@ -181,9 +181,9 @@ namespace com.telsatia.sdk.util {
 		public Debug () {}
 		public static void debug (string msg) => android.util.Log.d (TAG, msg);
 		public static void debug (string tag, string msg) => android.util.Log.d (tag, msg);
-		public static void debug (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object t) => android.util.Log.d (tag, t == null ? msg : msg + "\n" + t);
+		public static void debug (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object t) => android.util.Log.d (tag, msg, t);
 		public static void verbose (string tag, string msg) => android.util.Log.v (tag, msg);
-		public static void verbose (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object t) => android.util.Log.v (tag, t == null ? msg : msg + "\n" + t);
+		public static void verbose (string tag, string msg, [JniType ("Ljava/lang/Throwable;")] object t) => android.util.Log.v (tag, msg, t);
 	}
 
 	/// <summary>Between driver codes (0 OK, -n failure n) and SDK result codes (SUCCESS 1, ERR_DEVICE_BASE -100 - n).</summary>
@@ -198,7 +198,11 @@ namespace com.telsatia.sdk.util {
 	[JavaClass]
 	public class FileUtil {
 		public FileUtil () {}
-		public static void deleteFile (string path) => System.IO.File.Delete (path);
+		public static void deleteFile (string path)
+		{
+			if (System.IO.File.Exists (path))
+				System.IO.File.Delete (path);
+		}
 	}
 
 	/// <summary>Shows messages in a TextView: black for information, red for failures and exceptions, orange for
