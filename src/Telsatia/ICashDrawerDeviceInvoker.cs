@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Telsatia.Cashdrawer
 {
 	[global::Android.Runtime.Register ("com/telsatia/cashdrawer/CashDrawerDevice", DoNotGenerateAcw=true)]
-	internal partial class ICashDrawerDeviceInvoker : global::Com.Telsatia.IDeviceInvoker, global::Com.Telsatia.Cashdrawer.ICashDrawerDevice
+	internal partial class ICashDrawerDeviceInvoker : global::Java.Lang.Object, global::Com.Telsatia.Cashdrawer.ICashDrawerDevice
 	{
 		static nint java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -126,6 +126,128 @@ namespace Com.Telsatia.Cashdrawer
 			if (id_queryStatus == IntPtr.Zero)
 				id_queryStatus = JNIEnv.GetMethodID (class_ref, "queryStatus", "()I");
 			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_queryStatus);
+		}
+
+		static Delegate cb_getFailCount;
+#pragma warning disable 0169
+		static Delegate GetGetFailCountHandler ()
+		{
+			if (cb_getFailCount == null)
+				cb_getFailCount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetFailCount);
+			return cb_getFailCount;
+		}
+
+		static long n_GetFailCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Cashdrawer.ICashDrawerDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.FailCount;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getFailCount;
+		public long FailCount {
+			get {
+				if (id_getFailCount == IntPtr.Zero)
+					id_getFailCount = JNIEnv.GetMethodID (class_ref, "getFailCount", "()J");
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getFailCount);
+			}
+		}
+
+		static Delegate cb_getUsageCount;
+#pragma warning disable 0169
+		static Delegate GetGetUsageCountHandler ()
+		{
+			if (cb_getUsageCount == null)
+				cb_getUsageCount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetUsageCount);
+			return cb_getUsageCount;
+		}
+
+		static long n_GetUsageCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Cashdrawer.ICashDrawerDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.UsageCount;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getUsageCount;
+		public long UsageCount {
+			get {
+				if (id_getUsageCount == IntPtr.Zero)
+					id_getUsageCount = JNIEnv.GetMethodID (class_ref, "getUsageCount", "()J");
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getUsageCount);
+			}
+		}
+
+		static Delegate cb_cancelRequest;
+#pragma warning disable 0169
+		static Delegate GetCancelRequestHandler ()
+		{
+			if (cb_cancelRequest == null)
+				cb_cancelRequest = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_CancelRequest);
+			return cb_cancelRequest;
+		}
+
+		static void n_CancelRequest (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Cashdrawer.ICashDrawerDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.CancelRequest ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_cancelRequest;
+		public void CancelRequest ()
+		{
+			if (id_cancelRequest == IntPtr.Zero)
+				id_cancelRequest = JNIEnv.GetMethodID (class_ref, "cancelRequest", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cancelRequest);
+		}
+
+		static Delegate cb_close;
+#pragma warning disable 0169
+		static Delegate GetCloseHandler ()
+		{
+			if (cb_close == null)
+				cb_close = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Close);
+			return cb_close;
+		}
+
+		static void n_Close (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Cashdrawer.ICashDrawerDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Close ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_close;
+		public void Close ()
+		{
+			if (id_close == IntPtr.Zero)
+				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
+		}
+
+		static Delegate cb_open;
+#pragma warning disable 0169
+		static Delegate GetOpenHandler ()
+		{
+			if (cb_open == null)
+				cb_open = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Open);
+			return cb_open;
+		}
+
+		static void n_Open (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Cashdrawer.ICashDrawerDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Open ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_open;
+		public void Open ()
+		{
+			if (id_open == IntPtr.Zero)
+				id_open = JNIEnv.GetMethodID (class_ref, "open", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_open);
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace Android.Content {
 			var binder = (IntPtr) Vm.Boundary (() => Vm.NewRef (android.content.Context.bindService (service.Action)));
 			if (binder == IntPtr.Zero)
 				return false;
-			conn.OnServiceConnected (new ComponentName (service.Package ?? "", service.Action), Java.Lang.Object.GetObject<Android.OS.IBinder> (binder, JniHandleOwnership.TransferLocalRef));
+			conn.OnServiceConnected (new ComponentName ("", service.Action), Java.Lang.Object.GetObject<Android.OS.IBinder> (binder, JniHandleOwnership.TransferLocalRef));
 			return true;
 		}
 	}
@@ -23,8 +23,6 @@ namespace Android.Content {
 	public class Intent {
 		public Intent (string action) { Action = action; }
 		public string Action { get; }
-		public string Package { get; private set; }
-		public Intent SetPackage (string packageName) { Package = packageName; return this; }
 	}
 
 	public interface IServiceConnection : IJavaObject {

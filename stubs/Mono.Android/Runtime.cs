@@ -107,7 +107,6 @@ namespace Android.Runtime {
 		static IntPtr NewArrayOf (Array array) => Vm.NewRef (array?.Clone ());
 		public static IntPtr NewArray (byte[] array) => NewArrayOf (array);
 		public static IntPtr NewArray (int[] array) => NewArrayOf (array);
-		public static IntPtr NewArray (long[] array) => NewArrayOf (array);
 		public static IntPtr NewArray (string[] array) => NewArrayOf (array);
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) =>
@@ -123,8 +122,6 @@ namespace Android.Runtime {
 		public static void CopyArray (byte[] src, IntPtr dest) => Copy (src, (Array) Vm.Deref (dest));
 		public static void CopyArray (IntPtr src, int[] dest) => Copy ((Array) Vm.Deref (src), dest);
 		public static void CopyArray (int[] src, IntPtr dest) => Copy (src, (Array) Vm.Deref (dest));
-		public static void CopyArray (IntPtr src, long[] dest) => Copy ((Array) Vm.Deref (src), dest);
-		public static void CopyArray (long[] src, IntPtr dest) => Copy (src, (Array) Vm.Deref (dest));
 		public static void CopyArray (IntPtr src, string[] dest) => Copy ((Array) Vm.Deref (src), dest);
 		public static void CopyArray (string[] src, IntPtr dest) => Copy (src, (Array) Vm.Deref (dest));
 	}

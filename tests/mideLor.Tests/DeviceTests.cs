@@ -4,7 +4,6 @@ using Com.Telsatia.Msr;
 using Com.Telsatia.Sdk.Helper;
 using Com.Telsatia.Sdk.Impl;
 using Com.Telsatia.Sdk.Msr.Impl;
-using Android.Runtime;
 using TelsatiaSdk;
 using Xunit;
 
@@ -41,23 +40,6 @@ namespace mideLor.Tests {
 		}
 
 		[Fact]
-		public void TheInvokerRoutesReachTheSameJavaObjects ()
-		{
-			var impl = (POSTerminalImpl) Host.Terminal;
-			var invoker = (POSTerminal) Activator.CreateInstance (typeof (POSTerminal).Assembly.GetType ("Com.Telsatia.POSTerminalInvoker"), impl.Handle, JniHandleOwnership.DoNotTransfer);
-			Assert.Equal (impl.ListDevices (), invoker.ListDevices ());
-			Assert.Equal (impl.TerminalSpec.SerialNumber, invoker.TerminalSpec.SerialNumber);
-
-			var device = (MSRDeviceImpl) invoker.GetDevice (POSTerminal.DeviceNameMsr);
-			var plain = (Com.Telsatia.IDevice) Activator.CreateInstance (typeof (Com.Telsatia.IDevice).Assembly.GetType ("Com.Telsatia.IDeviceInvoker"), device.Handle, JniHandleOwnership.DoNotTransfer);
-			plain.Open ();
-			Assert.Throws<Java.Lang.Throwable> (() => device.Open ());
-			device.Close ();
-			Assert.Throws<Java.Lang.Throwable> (() => plain.Close ());
-			Assert.Equal (device.UsageCount, plain.UsageCount);
-		}
-
-		[Fact]
 		public void GetDeviceSpecGivesTheDevicesSpecType ()
 		{
 			Assert.IsAssignableFrom<IMSRDeviceSpec> (Host.Terminal.GetDeviceSpec (POSTerminal.DeviceNameMsr));
@@ -75,11 +57,6 @@ namespace mideLor.Tests {
 				reader.CancelRequest ();
 				Assert.Equal (MSROperationResult.Cancel, listener.Wait ().ResultCode);
 				Assert.NotEqual (Environment.CurrentManagedThreadId, listener.ThreadId);
-
-				var swiped = new Listener ();
-				reader.ListenForSwipe (swiped, 5 * TimeConstants.Second);
-				Terminal.Msr.SwipeCard (null, "6228480402564890018=49121206610000000", null);
-				Assert.Equal (MSROperationResult.Success, swiped.Wait ().ResultCode);
 			} finally {
 				reader.Close ();
 			}

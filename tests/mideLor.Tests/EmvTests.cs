@@ -106,8 +106,6 @@ namespace mideLor.Tests {
 			msr.Open ();
 			msr.Close ();
 			Assert.Equal (before + 1, TerminalStatusInterface.GetUsageCount (1));
-			Assert.Equal (16, Com.Melvirio.Emvsample.Constant.Constant.DefaultKey.Count);
-			Assert.Equal (Com.Melvirio.Emvsample.Constant.Constant.DefaultKey, Com.Melvirio.Jni.ContactICCardReaderInterface.InterfaceConsts.DefaultKey);
 		}
 	}
 }

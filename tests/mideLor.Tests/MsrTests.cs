@@ -64,7 +64,6 @@ namespace mideLor.Tests {
 			var result = new MSRUtils ().WaitForSwipe (TimeConstants.Second, Android.App.Application.Context);
 			Assert.Equal (MSROperationResult.Success, result.ResultCode);
 			Assert.Equal (Track1, Encoding.ASCII.GetString (result.MSRTrackData.GetTrackData (MSRTrackData.TrackNo0)));
-			Assert.IsAssignableFrom<IMSRDeviceSpec> (Host.Terminal.GetDeviceSpec (POSTerminal.DeviceNameMsr));
 		}
 
 		[Fact]

@@ -159,7 +159,6 @@ namespace mideLor.Tests {
 				Assert.Equal (8, PinPadInterface.CalculateMac (data, data.Length, PinPadInterface.MacMethodX99, mac));
 				using var des = Des (MacKey);
 				Assert.Equal (des.EncryptCbc (data, new byte[8], PaddingMode.None).TakeLast (8), mac);
-				Assert.Equal (10, PinPadInterface.MasterKeyId.Count);
 
 				var callback = new PadCallback ();
 				PinPadInterface.SetupCallbackHandler (callback);

@@ -24,8 +24,8 @@ namespace Com.Telsatia.Led
 		bool CanSlowBlink(int p0);
 
 		/// <summary>
-		/// Java bytes are signed but arrive here as byte, so a Java -1 reads as 255. Values 1 to 16,
-		/// the range of the colour constants, read the same either way.
+		/// Java bytes are signed but arrive here as byte, so a Java -1 reads as 255.
+		/// Values 1 to 16, the range of the colour constants, read the same either way.
 		/// </summary>
 		[Register("getColors", "(I)[B", "GetGetColors_IHandler:Com.Telsatia.Led.ILEDDeviceSpecInvoker, mideLor")]
 		byte[] GetColors(int p0);

@@ -28,16 +28,5 @@ namespace Com.Telsatia.Printer {
 		}
 
 		protected Format (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		[Register (".ctor", "()V", "")]
-		public unsafe Format () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

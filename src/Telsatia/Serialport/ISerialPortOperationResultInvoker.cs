@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Telsatia.Serialport
 {
 	[global::Android.Runtime.Register ("com/telsatia/serialport/SerialPortOperationResult", DoNotGenerateAcw=true)]
-	internal partial class ISerialPortOperationResultInvoker : global::Com.Telsatia.IOperationResultInvoker, global::Com.Telsatia.Serialport.ISerialPortOperationResult
+	internal partial class ISerialPortOperationResultInvoker : global::Java.Lang.Object, global::Com.Telsatia.Serialport.ISerialPortOperationResult
 	{
 		static nint java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -97,6 +97,31 @@ namespace Com.Telsatia.Serialport
 			if (id_getData == IntPtr.Zero)
 				id_getData = JNIEnv.GetMethodID (class_ref, "getData", "()[B");
 			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getData), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
+
+		static Delegate cb_getResultCode;
+#pragma warning disable 0169
+		static Delegate GetGetResultCodeHandler ()
+		{
+			if (cb_getResultCode == null)
+				cb_getResultCode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetResultCode);
+			return cb_getResultCode;
+		}
+
+		static int n_GetResultCode (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Telsatia.Serialport.ISerialPortOperationResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ResultCode;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getResultCode;
+		public int ResultCode {
+			get {
+				if (id_getResultCode == IntPtr.Zero)
+					id_getResultCode = JNIEnv.GetMethodID (class_ref, "getResultCode", "()I");
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getResultCode);
+			}
 		}
 	}
 }

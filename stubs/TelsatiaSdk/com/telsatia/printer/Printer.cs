@@ -45,9 +45,6 @@ namespace com.telsatia.printer {
 
 		public Format () {}
 
-		public string getParameter (string key) => parameters.TryGetValue (key, out var v) ? v : null;
-		public void setParameter (string key, string value) => parameters [key] = value;
-
 		public override string ToString () => "Format{" + string.Join (", ", parameters.Select (p => p.Key + "=" + p.Value)) + "}";
 	}
 }

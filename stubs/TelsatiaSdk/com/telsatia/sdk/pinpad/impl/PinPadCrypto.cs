@@ -67,14 +67,6 @@ namespace com.telsatia.sdk.pinpad.impl {
 
 		static byte[] Xor (byte[] a, byte[] b) => a.Zip (b, (x, y) => (byte) (x ^ y)).ToArray ();
 
-		/// <summary>The initial DUKPT key of a base derivation key and a key serial number (counter bits cleared).</summary>
-		public static byte[] Ipek (byte[] bdk, byte[] ksn)
-		{
-			var reg = ksn.Take (8).ToArray ();
-			reg [7] &= 0xE0;
-			return Encrypt (bdk, reg).Concat (Encrypt (Xor (bdk, C0), reg)).ToArray ();
-		}
-
 		/// <summary>The DUKPT transaction key of the key serial number's counter (ANSI X9.24 non-reversible key generation).</summary>
 		public static byte[] DukptKey (byte[] ipek, byte[] ksn)
 		{
