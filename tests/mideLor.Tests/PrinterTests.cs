@@ -62,6 +62,7 @@ namespace mideLor.Tests {
 				Assert.Equal ((spec.GetWidth (0), 48), (paper [2].Width, paper [2].Height));
 				Assert.Equal (spec.GetWidth (0) / (spec.GetBaseFontHeight (0) / 2), paper [3].Text.Length);
 				Assert.Contains (PrinterDeviceSpec.BarcodeTypeCode128, spec.GetBarCodeFormat (0));
+				Assert.Contains (PrinterDeviceSpec.BarcodeTypeItf, spec.GetBarCodeFormat (0));
 
 				Terminal.Printer.PaperPresent = false;
 				Assert.StartsWith ("-101", Assert.Throws<Java.Lang.Throwable> (() => printer.PrintText ("x")).Message);

@@ -38,7 +38,7 @@ namespace Com.Telsatia.Printer {
 		/// <para>Printer Barcode Type.</para>
 		/// </summary>
 		[Register ("BARCODE_TYPE_ITF")]
-		public const string BarcodeTypeItf = (string) "TIF";
+		public const string BarcodeTypeItf = (string) "ITF";
 
 		/// <summary>
 		/// <para>Printer Barcode Type.</para>

@@ -186,7 +186,7 @@ namespace com.telsatia.sdk.printer.impl {
 		public int getCounts () => 1;
 		public bool canCutPaper (int printerID) => printerID == 0;
 		public bool canSetDensity (int printerID) => false;
-		public string[] getBarCodeFormat (int printerID) => new[] { "UPC-A", "UPC-E", "JAN13", "JAN8", "CODE39", "TIF", "CODABAR", "CODE93", "CODE128" };
+		public string[] getBarCodeFormat (int printerID) => new[] { "UPC-A", "UPC-E", "JAN13", "JAN8", "CODE39", "ITF", "CODABAR", "CODE93", "CODE128" };
 		public int getBaseFontHeight (int printerID) => PrinterMechanism.FontHeight;
 		public int getWidth (int printerID) => PrinterMechanism.Width;
 	}
