@@ -269,7 +269,7 @@ namespace Com.Telsatia.Sdk.Printer.Impl {
 			public const string BarcodeTypeCode93 = "CODE93";
 			
 			[Register ("BARCODE_TYPE_ITF")]
-			public const string BarcodeTypeItf = "TIF";
+			public const string BarcodeTypeItf = "ITF";
 			
 			[Register ("BARCODE_TYPE_JAN13")]
 			public const string BarcodeTypeJan13 = "JAN13";
