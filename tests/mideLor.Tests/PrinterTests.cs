@@ -65,7 +65,7 @@ namespace mideLor.Tests {
 				Assert.Contains (PrinterDeviceSpec.BarcodeTypeItf, spec.GetBarCodeFormat (0));
 
 				Terminal.Printer.PaperPresent = false;
-				Assert.StartsWith ("-101", Assert.Throws<Java.Lang.Throwable> (() => printer.PrintText ("x")).Message);
+				Assert.StartsWith (PrinterOperationResult.ErrPaperOut + ":", Assert.Throws<Java.Lang.Throwable> (() => printer.PrintText ("x")).Message);
 				Assert.Equal (Consts.StatusOutOfPaper, printer.QueryStatus ());
 			} finally {
 				printer.Close ();

@@ -18,7 +18,7 @@ namespace Com.Telsatia.Printer {
 		/// <para>Ordered to print, but the paper is out.</para>
 		/// </summary>
 		[Register ("ERR_PAPER_OUT")]
-		public const int ErrPaperOut = -101;
+		public const int ErrPaperOut = -102;
 
 		/// <summary>
 		/// <para>The Error of the printer device.</para>

@@ -10,7 +10,7 @@ using TelsatiaSdk;
 namespace com.telsatia.sdk.printer.impl {
 	[JavaClass]
 	public class PrinterDeviceImpl : com.telsatia.sdk.impl.AbstractDevice, PrinterDevice {
-		public const int ERR_PAPER_OUT = -101;
+		public const int ERR_PAPER_OUT = -102;
 		public const int PRINT_ERROR = 0, PRINT_SUCCESS = 1, BITMAP_ERROR = 2, BITMAP_SUCCESS = 3, DEVICE_NOT_OPEN = 4;
 		// What each barcode type (BARCODE_UPC_A 0 .. BARCODE_CODE128 8) accepts.
 		static readonly string[] BARCODE_DATA = {
